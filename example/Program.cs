@@ -17,7 +17,7 @@ public static class Program {
 		var host = new GameObject();
 		var ghosts = host.AddComponent<InstantiateGhost>();
 		var skeletons = host.AddComponent<InstantiateSkeleton>();
-		for (var frame = 0; frame < int.Parse(args[0]); frame++) {
+		for (var frame = int.Parse(args[0]); frame > 0; frame--) {
 			ghosts.CreateGhost();
 			skeletons.SpawnSkeleton();
 		}
